@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public class Sit_In_Car : MonoBehaviour {
+
+	public static bool signal;
+
+	void OnTriggerEnter (Collider other)
+	{
+		signal = true;
+	}
+}
