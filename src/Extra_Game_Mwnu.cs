@@ -4,7 +4,7 @@ public class Extra_Game_Mwnu : MonoBehaviour {
 
 	public GameObject HelpPanel;
 	public GameObject Credit;
-	bool SoundBool;
+	bool Muted;
 
 
 	void Start () 
@@ -55,14 +55,14 @@ public class Extra_Game_Mwnu : MonoBehaviour {
 
 	public void Sound () {
 
-		// SoundBool starts false, so the first press mutes; true means muted.
-		SoundBool = !SoundBool;
+		// Muted starts false, so the first press mutes.
+		Muted = !Muted;
 
-		if (SoundBool) {
+		if (Muted) {
 			// AudioListener.volume is global, so this silences every audio source in the game.
 			AudioListener.volume = 0;		
 		}
-		else if (!SoundBool) {
+		else if (!Muted) {
 			AudioListener.volume = 1;		
 		}
 
